@@ -50,7 +50,7 @@ namespace UnityEngine
         // Calls the method of that name, public or private, on each component that has one.
         public void SendMessage(string methodName)
         {
-            foreach (var component in components.ToList())
+            foreach (var component in components)
                 component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
                     ?.Invoke(component, null);
         }
