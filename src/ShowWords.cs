@@ -47,13 +47,13 @@ public class ShowWords : MonoBehaviour
     }
 
     /// <summary>
-    /// Shows pages[currentPage] and then advances. currentPage starts at 0 as an int field default,
-    /// so the first call shows page 0 and the twentieth shows page 19.
+    /// Shows pages[currentPage] and then advances while a filled page follows. currentPage starts at 0
+    /// as an int field default, so the first call shows page 0 and the twentieth and later show page 19.
     /// </summary>
     public void FlipPage()
     {
         _text.text = pages[currentPage];       
-        currentPage++;
+        if (pages[currentPage + 1] != null) currentPage++;
     }
 
 	// Update is called once per frame

@@ -54,5 +54,8 @@ public class SceneTests
         Assert.StartsWith("Curtain is closely bound up", text.text);
         for (int i = 2; i <= 20; i++) show.FlipPage();
         Assert.EndsWith("are the most affordable in the industry", text.text);
+        // Past the last page, the last page stays.
+        show.FlipPage();
+        Assert.EndsWith("are the most affordable in the industry", text.text);
     }
 }
