@@ -7,7 +7,6 @@ public class ShowWords : MonoBehaviour
     private Text _text;
 
     string[] pages;
-    int index_initial;
     int currentPage;
 
 	// Use this for initialization
